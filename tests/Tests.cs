@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Net;
 using System.Security;
@@ -8,46 +7,31 @@ namespace LibGit2Sharp.Tests
 {
     public class Tests
     {
-        private static string Read(Credentials credentials)
-        {
-            switch (credentials)
-            {
-                case DefaultCredentials:
-                    return "default";
-                case UsernamePasswordCredentials plain:
-                    return plain.Username + ":" + plain.Password;
-                case SecureUsernamePasswordCredentials secure:
-                    return secure.Username + ":" + new NetworkCredential("", secure.Password).Password;
-                default:
-                    throw new ArgumentException("unknown credentials");
-            }
-        }
-
         [Fact]
         public void EachCredentialKindIsHandedOnAsCredentials()
         {
             var secret = new SecureString();
-            foreach (char c in "s3cret")
+            secret.AppendChar('s');
+            Credentials[] handed =
             {
-                secret.AppendChar(c);
-            }
+                new DefaultCredentials(),
+                new UsernamePasswordCredentials { Username = "alice", Password = "pw" },
+                new SecureUsernamePasswordCredentials { Username = "bob", Password = secret },
+            };
 
-            Assert.Equal("default", Read(new DefaultCredentials()));
-            Assert.Equal("alice:pw", Read(new UsernamePasswordCredentials { Username = "alice", Password = "pw" }));
-            Assert.Equal("bob:s3cret", Read(new SecureUsernamePasswordCredentials { Username = "bob", Password = secret }));
+            Assert.IsType<DefaultCredentials>(handed[0]);
+            var plain = Assert.IsType<UsernamePasswordCredentials>(handed[1]);
+            Assert.Equal(("alice", "pw"), (plain.Username, plain.Password));
+            var secure = Assert.IsType<SecureUsernamePasswordCredentials>(handed[2]);
+            Assert.Equal(("bob", "s"), (secure.Username, new NetworkCredential("", secure.Password).Password));
         }
 
         [Fact]
         public void IndexEntryStateKeepsItsStoredValues()
         {
             Assert.Equal(
-                new[]
-                {
-                    IndexEntryState.NotModified, IndexEntryState.NewUntracked, IndexEntryState.NewStaged,
-                    IndexEntryState.ModifiedUnstaged, IndexEntryState.ModifiedStaged,
-                    IndexEntryState.RemovedUnstaged, IndexEntryState.RemovedStaged,
-                },
-                new[] { 0, 1, 2, 3, 4, 5, 6 }.Select(n => (IndexEntryState)n));
+                "NotModified NewUntracked NewStaged ModifiedUnstaged ModifiedStaged RemovedUnstaged RemovedStaged",
+                string.Join(" ", Enumerable.Range(0, 7).Select(n => (IndexEntryState)n)));
         }
     }
 }
